@@ -1,0 +1,334 @@
+// Stand-in for the IDE's editor framework (see README.md): the controls that the editors'
+// designer code creates. A control with an Attribute shows that attribute of the object and
+// writes a user's change back with SetData.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ArchestraEditorFramework
+{
+	public class aaTabPage : TabPage
+	{
+		public string Dictionary { get; set; }
+		public string PhraseID { get; set; }
+	}
+
+	/// <summary>A prompt; it keeps its Text.</summary>
+	public class aaLabel : Label
+	{
+		public string Attribute { get; set; }
+		public string Dictionary { get; set; }
+		public string PhraseID { get; set; }
+	}
+
+	public class aaSecurityClassificationIcon : PictureBox
+	{
+		public string Attribute { get; set; }
+	}
+
+	/// <summary>A user control of the editor; m_ParentForm is the editor it is opened in.</summary>
+	public class aaControl : UserControl
+	{
+		public aaBaseEditorForm m_ParentForm;
+
+		public event EventHandler EditorLoaded;
+
+		internal void RaiseEditorLoaded()
+		{
+			if (EditorLoaded != null)
+				EditorLoaded(this, EventArgs.Empty);
+		}
+	}
+
+	/// <summary>Shows whether its attribute is locked; a click locks or unlocks it.</summary>
+	public class aaLockIcon : PictureBox, IaaBoundControl
+	{
+		public const string Unlocked = "MxUnLocked";
+		public const string Locked = "MxLockedInMe";
+		private string attribute;
+		private aaBaseEditorForm form;
+
+		public aaLockIcon()
+		{
+			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+		}
+
+		public string Attribute
+		{
+			get { return attribute; }
+			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+		}
+
+		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		{
+			this.form = form;
+			form.Register(this);
+			Enabled = form.IsEditable(attribute);
+			Invalidate();
+		}
+
+		void IaaBoundControl.ShowValue()
+		{
+			Invalidate();
+		}
+
+		/// <summary>Toggles the lock of an attribute the object holds, then raises Click for the editor.</summary>
+		protected override void OnClick(EventArgs e)
+		{
+			if (form != null && form.IsEditable(attribute) && form.Holds(attribute))
+				form.SetData(attribute, "lock", LockState() == Locked ? Unlocked : Locked);
+			base.OnClick(e);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			string state = LockState();
+			Color color = Enabled ? Color.DimGray : Color.Silver;
+			using (Pen pen = new Pen(color, 2))
+			using (Brush brush = new SolidBrush(color))
+			{
+				e.Graphics.DrawArc(pen, 5, 2, 9, 10, 180, 180);
+				Rectangle body = new Rectangle(3, 8, 13, 9);
+				if (state == Locked || state == aaBaseEditorForm.LockedInParent)
+					e.Graphics.FillRectangle(brush, body);
+				else
+					e.Graphics.DrawRectangle(pen, body);
+			}
+		}
+
+		private string LockState()
+		{
+			return form == null ? null : Convert.ToString(form.GetData(attribute, "lock"));
+		}
+	}
+
+	public class aaCheckBox : CheckBox, IaaBoundControl
+	{
+		private string attribute;
+		private aaBaseEditorForm form;
+		private bool showing;
+
+		public aaCheckBox()
+		{
+			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+		}
+
+		public string Dictionary { get; set; }
+		public string PhraseID { get; set; }
+
+		public string Attribute
+		{
+			get { return attribute; }
+			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+		}
+
+		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		{
+			this.form = form;
+			form.Register(this);
+			((IaaBoundControl)this).ShowValue();
+			Enabled = form.IsEditable(attribute);
+		}
+
+		void IaaBoundControl.ShowValue()
+		{
+			object value = form.GetData(attribute);
+			showing = true;
+			if (value != null)
+				Checked = Convert.ToBoolean(value);
+			showing = false;
+		}
+
+		protected override void OnCheckedChanged(EventArgs e)
+		{
+			if (form != null && !showing)
+				form.SetData(attribute, Checked);
+			base.OnCheckedChanged(e);
+		}
+	}
+
+	/// <summary>A number; a value outside Minimum..Maximum is taken as the nearest bound.</summary>
+	public class aaCustomUpDown : NumericUpDown, IaaBoundControl
+	{
+		private string attribute;
+		private aaBaseEditorForm form;
+		private bool showing;
+
+		public string Attribute
+		{
+			get { return attribute; }
+			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+		}
+
+		public new decimal Value
+		{
+			get { return base.Value; }
+			set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+		}
+
+		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		{
+			this.form = form;
+			form.Register(this);
+			((IaaBoundControl)this).ShowValue();
+			Enabled = form.IsEditable(attribute);
+		}
+
+		void IaaBoundControl.ShowValue()
+		{
+			object value = form.GetData(attribute);
+			showing = true;
+			if (value != null)
+				Value = Convert.ToDecimal(value);
+			showing = false;
+		}
+
+		protected override void OnValueChanged(EventArgs e)
+		{
+			if (form != null && !showing)
+				form.SetData(attribute, DecimalPlaces == 0 ? (object)Convert.ToInt32(Value) : Value);
+			base.OnValueChanged(e);
+		}
+	}
+
+	/// <summary>
+	/// A choice. Bound to a list attribute, it offers the list's items and keeps the user's choice
+	/// in the attribute's "selected" property; bound to another value, it selects that value.
+	/// </summary>
+	public class aaComboBox : ComboBox, IaaBoundControl
+	{
+		private string attribute;
+		private aaBaseEditorForm form;
+
+		public string Attribute
+		{
+			get { return attribute; }
+			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+		}
+
+		public event InitializedEventHandler Initialized;
+
+		/// <summary>Mono's ComboBox refuses a transparent back colour: it keeps its own.</summary>
+		public override Color BackColor
+		{
+			get { return base.BackColor; }
+			set { if (value.A == 255) base.BackColor = value; }
+		}
+
+		internal void RaiseInitialized()
+		{
+			if (Initialized != null)
+				Initialized(this, EventArgs.Empty);
+		}
+
+		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		{
+			this.form = form;
+			form.Register(this);
+			((IaaBoundControl)this).ShowValue();
+			Enabled = form.IsEditable(attribute);
+		}
+
+		void IaaBoundControl.ShowValue()
+		{
+			object value = form.GetData(attribute);
+			string[] list = value as string[];
+			if (list != null)
+			{
+				Items.Clear();
+				Items.AddRange(list);
+				value = form.GetData(attribute, "selected");
+			}
+			if (value != null)
+				SelectedIndex = FindStringExact(Convert.ToString(value));
+		}
+
+		protected override void OnSelectionChangeCommitted(EventArgs e)
+		{
+			if (form != null && SelectedItem != null)
+			{
+				if (form.GetData(attribute) is string[])
+					form.SetData(attribute, "selected", SelectedItem);
+				else
+					form.SetData(attribute, SelectedItem);
+			}
+			base.OnSelectionChangeCommitted(e);
+		}
+	}
+
+	public class aaTextBox : TextBox, IaaBoundControl
+	{
+		private string attribute;
+		private aaBaseEditorForm form;
+		private bool showing;
+
+		public string Attribute
+		{
+			get { return attribute; }
+			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+		}
+
+		/// <summary>Mono's TextBox refuses a transparent back colour: it keeps its own.</summary>
+		public override Color BackColor
+		{
+			get { return base.BackColor; }
+			set { if (value.A == 255) base.BackColor = value; }
+		}
+
+		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		{
+			this.form = form;
+			form.Register(this);
+			((IaaBoundControl)this).ShowValue();
+			Enabled = form.IsEditable(attribute);
+		}
+
+		void IaaBoundControl.ShowValue()
+		{
+			object value = form.GetData(attribute);
+			showing = true;
+			if (value != null)
+				Text = EditorObject.Format(value);
+			showing = false;
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			if (form != null && !showing)
+				form.SetData(attribute, Text);
+			base.OnTextChanged(e);
+		}
+	}
+
+	/// <summary>A command button; its Attribute only decides whether it is enabled.</summary>
+	public class aaButton : Button, IaaBoundControl
+	{
+		private string attribute;
+		private aaBaseEditorForm form;
+
+		public string Attribute
+		{
+			get { return attribute; }
+			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+		}
+
+		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		{
+			this.form = form;
+			form.Register(this);
+			Enabled = form.IsEditable(attribute);
+		}
+
+		void IaaBoundControl.ShowValue()
+		{
+		}
+	}
+
+	public class aaGroupBox : GroupBox
+	{
+		public string Attribute { get; set; }
+		public string Dictionary { get; set; }
+		public string PhraseID { get; set; }
+	}
+}
