@@ -115,6 +115,13 @@ namespace ArchestraEditorFramework
 			return !ReadOnly && Convert.ToString(GetData(attribute, "lock")) != LockedInParent;
 		}
 
+		/// <summary>A list attribute's items; a single value is a list of one.</summary>
+		internal string[] GetList(string attribute)
+		{
+			object value = GetData(attribute);
+			return value as string[] ?? (value == null ? new string[0] : new[] { EditorObject.Format(value) });
+		}
+
 		internal bool Holds(string attribute)
 		{
 			return editedObject != null && editedObject.Holds(attribute);

@@ -9,6 +9,12 @@ namespace ArchestraEditorFramework
 {
 	public class aaTabPage : TabPage
 	{
+		/// <summary>The size pages are laid out at before they are shown: a panel placed at 4,22 with 696x558 fits.</summary>
+		public aaTabPage()
+		{
+			Size = new Size(704, 600);
+		}
+
 		public string Dictionary { get; set; }
 		public string PhraseID { get; set; }
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ using Xunit;
 
 namespace ModbusEnetEditors.Tests
 {
-	/// <summary>Opens editors as the host does, by ProgId, and drives their controls by Name.</summary>
+	/// <summary>Opens editors as the host does, by ProgId, in a window, and drives their controls by Name.</summary>
 	internal sealed class Editor
 	{
 		public readonly aaBaseEditorForm Form;
@@ -26,6 +27,9 @@ namespace ModbusEnetEditors.Tests
 			Form.ReadOnly = readOnly;
 			Object = EditorHost.Program.ParseObject(attributes);
 			Form.Open(Object);
+			Form window = new Form();
+			window.Controls.Add(Form);
+			window.Show();
 		}
 
 		public string[] Tabs
@@ -33,9 +37,58 @@ namespace ModbusEnetEditors.Tests
 			get { return Form.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(page => page.Text).ToArray(); }
 		}
 
-		public T Find<T>(string name) where T : Control
+		/// <summary>A user's choice of the tab page with the given text.</summary>
+		public TabPage Page(string text)
 		{
-			return (T)Form.Controls.Find(name, true).Single();
+			TabControl tabs = Form.Controls.OfType<TabControl>().Single();
+			tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Text == text);
+			return tabs.SelectedTab;
+		}
+
+		public T Find<T>(string name, Control within = null) where T : Control
+		{
+			return (T)(within ?? Form).Controls.Find(name, true).Single();
+		}
+
+		/// <summary>What the editor logs while the action runs.</summary>
+		public static string Logged(Action action)
+		{
+			TextWriter error = Console.Error;
+			StringWriter log = new StringWriter();
+			Console.SetError(log);
+			try
+			{
+				action();
+			}
+			finally
+			{
+				Console.SetError(error);
+			}
+			return log.ToString();
+		}
+
+		/// <summary>A user's click on an Add button, answering the name dialog with the given name.</summary>
+		public static void AddThroughDialog(Control addButton, string name)
+		{
+			Timer answer = new Timer { Interval = 50 };
+			answer.Tick += delegate
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Controls.ContainsKey("name"));
+				if (dialog == null)
+					return;
+				answer.Stop();
+				dialog.Controls["name"].Text = name;
+				((Button)dialog.Controls["ok"]).PerformClick();
+			};
+			answer.Start();
+			Click(addButton);
+			answer.Dispose();
+		}
+
+		/// <summary>A user's selection of a list's item.</summary>
+		public static void Select(ListView list, string text)
+		{
+			list.Items.Cast<ListViewItem>().Single(item => item.Text == text).Selected = true;
 		}
 
 		public object Get(string attribute, string property = null)
