@@ -1,4 +1,3 @@
-using ArchestrA.Application.BridgeTemplateDeveloperEditors;
 using System;
 
 namespace ModbusEnetBridgeModbusEditor
@@ -15,7 +14,7 @@ namespace ModbusEnetBridgeModbusEditor
     [ProgId("ArchestrA.ModbusEnetBridgeModbus.2")]
 
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public sealed class _ModbusEnetBridgeModbusEditor : ModbusEnetBridgeModbusEditor.ModbusEnetBridgeModbusEditor
+    public sealed class _ModbusEnetBridgeModbusEditor : global::ModbusEnetBridgeModbusEditor.ModbusEnetBridgeModbusEditor
     {
         /// <summary>
         /// Sets the dictionary resource for this COM-registered subclass, since it is the one the

@@ -154,12 +154,15 @@ namespace ArchestraEditorFramework
 		}
 	}
 
-	/// <summary>A number; a value outside Minimum..Maximum is taken as the nearest bound.</summary>
+	/// <summary>
+	/// A number; a value outside Minimum..Maximum is taken as the nearest bound. Only a user's
+	/// change (the arrows or typed text) is written back; the editor's own assignments are not.
+	/// </summary>
 	public class aaCustomUpDown : NumericUpDown, IaaBoundControl
 	{
 		private string attribute;
 		private aaBaseEditorForm form;
-		private bool showing;
+		private bool userChange;
 
 		public string Attribute
 		{
@@ -184,17 +187,52 @@ namespace ArchestraEditorFramework
 		void IaaBoundControl.ShowValue()
 		{
 			object value = form.GetData(attribute);
-			showing = true;
 			if (value != null)
 				Value = Convert.ToDecimal(value);
-			showing = false;
+		}
+
+		public override void UpButton()
+		{
+			ByUser(base.UpButton);
+		}
+
+		public override void DownButton()
+		{
+			ByUser(base.DownButton);
+		}
+
+		protected override void ValidateEditText()
+		{
+			ByUser(base.ValidateEditText);
+		}
+
+		/// <summary>Mono parses the user's typed text here.</summary>
+		protected override void UpdateEditText()
+		{
+			if (UserEdit)
+				ByUser(base.UpdateEditText);
+			else
+				base.UpdateEditText();
 		}
 
 		protected override void OnValueChanged(EventArgs e)
 		{
-			if (form != null && !showing)
+			if (form != null && userChange)
 				form.SetData(attribute, DecimalPlaces == 0 ? (object)Convert.ToInt32(Value) : Value);
 			base.OnValueChanged(e);
+		}
+
+		private void ByUser(Action change)
+		{
+			userChange = true;
+			try
+			{
+				change();
+			}
+			finally
+			{
+				userChange = false;
+			}
 		}
 	}
 

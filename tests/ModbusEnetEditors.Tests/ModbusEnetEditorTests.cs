@@ -15,8 +15,8 @@ namespace ModbusEnetEditors.Tests
 			Assert.Equal(3m, editor.Find<NumericUpDown>("restartMax").Value);
 			Assert.Equal(1000m, editor.Find<NumericUpDown>("restartPeriod").Value);
 
-			editor.Find<NumericUpDown>("restartMax").Value = 5;
-			Assert.Equal(5, editor.Get("RestartMax"));
+			editor.Find<NumericUpDown>("restartMax").UpButton();
+			Assert.Equal(4, editor.Get("RestartMax"));
 		}
 
 		[Theory]
@@ -33,9 +33,9 @@ namespace ModbusEnetEditors.Tests
 			Assert.True(enable.Checked);
 			Assert.Equal(250m, priority.Value);
 			enable.Checked = false;
-			priority.Value = 7;
+			priority.DownButton();
 			Assert.Equal(false, editor.Get(attribute));
-			Assert.Equal(7, editor.Get(attribute + ".Priority"));
+			Assert.Equal(249, editor.Get(attribute + ".Priority"));
 
 			Editor.Click(editor.Find<Control>(control + "Lock"));
 			Editor.Click(editor.Find<Control>(control + "PriorityLock"));
