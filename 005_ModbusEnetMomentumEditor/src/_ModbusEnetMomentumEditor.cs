@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ArchestrA.Editor.EditorFramework;
 using System.Runtime.InteropServices;
 
 namespace ModbusEnetMomentumEditor

@@ -11,14 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using aaEditorCustomControls.ComponentControls;
-using aaEditorCustomControls.Common;
-using ArchestrA.EditorCustomControls;
-using aaDatasetServices;
 using System.Resources;
-using ArchestrA.Visualization.GraphicEditor;
-using ArchestrA.Visualization.GraphicSymbolExecution;
-using aaStandardSymbolAttributes;
 using System.Runtime.InteropServices;
 
 

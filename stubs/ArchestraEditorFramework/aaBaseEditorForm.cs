@@ -13,7 +13,7 @@ namespace ArchestraEditorFramework
 	internal interface IaaBoundControl
 	{
 		string Attribute { get; }
-		void Bind(aaBaseEditorForm form);
+		aaBaseEditorForm Form { get; set; }
 		void ShowValue();
 	}
 
@@ -55,7 +55,7 @@ namespace ArchestraEditorFramework
 			PrependTabPages(MainTabControl.TabPages);
 			List<Control> controls = MainTabControl.TabPages.Cast<Control>().SelectMany(Descendants).ToList();
 			foreach (IaaBoundControl bound in controls.OfType<IaaBoundControl>().Where(bound => bound.Attribute != null))
-				bound.Bind(this);
+				Bind(bound);
 			foreach (aaControl custom in controls.OfType<aaControl>())
 				custom.m_ParentForm = this;
 			foreach (aaComboBox comboBox in controls.OfType<aaComboBox>())
@@ -88,7 +88,7 @@ namespace ArchestraEditorFramework
 			editedObject.Set(attribute, property, value);
 			if (property == "lock")
 				foreach (IaaBoundControl bound in BoundTo(attribute))
-					bound.Bind(this);
+					ShowEditable(bound);
 		}
 
 		public void LogWarning(string message)
@@ -127,10 +127,28 @@ namespace ArchestraEditorFramework
 			return editedObject != null && editedObject.Holds(attribute);
 		}
 
-		internal void Register(IaaBoundControl bound)
+		/// <summary>Shows a control's attribute and whether it may be changed.</summary>
+		internal void Bind(IaaBoundControl bound)
 		{
+			bound.Form = this;
 			if (!boundControls.Contains(bound))
 				boundControls.Add(bound);
+			bound.ShowValue();
+			ShowEditable(bound);
+		}
+
+		/// <summary>
+		/// Enables a bound control unless its attribute is locked in the parent or the editor is
+		/// read-only; a primitive list stays enabled and becomes read-only instead.
+		/// </summary>
+		private void ShowEditable(IaaBoundControl bound)
+		{
+			aaDynamicPrimitiveList primitiveList = bound as aaDynamicPrimitiveList;
+			if (primitiveList != null)
+				primitiveList.ReadOnly = !IsEditable(bound.Attribute);
+			else
+				((Control)bound).Enabled = IsEditable(bound.Attribute);
+			((Control)bound).Invalidate();
 		}
 
 		private IEnumerable<IaaBoundControl> BoundTo(string attribute)

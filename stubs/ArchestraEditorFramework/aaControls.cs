@@ -62,15 +62,13 @@ namespace ArchestraEditorFramework
 		public string Attribute
 		{
 			get { return attribute; }
-			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+			set { attribute = value; if (form != null) form.Bind(this); }
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			Enabled = form.IsEditable(attribute);
-			Invalidate();
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()
@@ -126,15 +124,13 @@ namespace ArchestraEditorFramework
 		public string Attribute
 		{
 			get { return attribute; }
-			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+			set { attribute = value; if (form != null) form.Bind(this); }
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			((IaaBoundControl)this).ShowValue();
-			Enabled = form.IsEditable(attribute);
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()
@@ -167,7 +163,7 @@ namespace ArchestraEditorFramework
 		public string Attribute
 		{
 			get { return attribute; }
-			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+			set { attribute = value; if (form != null) form.Bind(this); }
 		}
 
 		public new decimal Value
@@ -176,12 +172,10 @@ namespace ArchestraEditorFramework
 			set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			((IaaBoundControl)this).ShowValue();
-			Enabled = form.IsEditable(attribute);
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()
@@ -248,7 +242,7 @@ namespace ArchestraEditorFramework
 		public string Attribute
 		{
 			get { return attribute; }
-			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+			set { attribute = value; if (form != null) form.Bind(this); }
 		}
 
 		public event InitializedEventHandler Initialized;
@@ -266,12 +260,10 @@ namespace ArchestraEditorFramework
 				Initialized(this, EventArgs.Empty);
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			((IaaBoundControl)this).ShowValue();
-			Enabled = form.IsEditable(attribute);
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()
@@ -310,7 +302,7 @@ namespace ArchestraEditorFramework
 		public string Attribute
 		{
 			get { return attribute; }
-			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+			set { attribute = value; if (form != null) form.Bind(this); }
 		}
 
 		/// <summary>Mono's TextBox refuses a transparent back colour: it keeps its own.</summary>
@@ -320,12 +312,10 @@ namespace ArchestraEditorFramework
 			set { if (value.A == 255) base.BackColor = value; }
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			((IaaBoundControl)this).ShowValue();
-			Enabled = form.IsEditable(attribute);
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()
@@ -354,14 +344,13 @@ namespace ArchestraEditorFramework
 		public string Attribute
 		{
 			get { return attribute; }
-			set { attribute = value; if (form != null) ((IaaBoundControl)this).Bind(form); }
+			set { attribute = value; if (form != null) form.Bind(this); }
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			Enabled = form.IsEditable(attribute);
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()

@@ -39,12 +39,10 @@ namespace ArchestraEditorFramework
 			get { return attributeList.Split(',')[0]; }
 		}
 
-		void IaaBoundControl.Bind(aaBaseEditorForm form)
+		aaBaseEditorForm IaaBoundControl.Form
 		{
-			this.form = form;
-			form.Register(this);
-			ReadOnly = !form.IsEditable(Attribute);
-			((IaaBoundControl)this).ShowValue();
+			get { return form; }
+			set { form = value; }
 		}
 
 		void IaaBoundControl.ShowValue()

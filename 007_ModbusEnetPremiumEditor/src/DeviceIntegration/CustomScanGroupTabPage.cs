@@ -29,7 +29,7 @@ namespace DeviceIntegration
 			this.Text = "Scan Group";
 			this.AutoScrollMargin = new System.Drawing.Size(16, 16);
 			
-            aaScanGroupTabControl scanGroupTabControl = new aaScanGroupTabControl();
+            aaDITabControl scanGroupTabControl = new aaDITabControl();
             scanGroupTabControl.TabIndex = 102;
             scanGroupTabControl.Location = new System.Drawing.Point(4, 22);
 			scanGroupTabControl.Size = new System.Drawing.Size(696, 558);

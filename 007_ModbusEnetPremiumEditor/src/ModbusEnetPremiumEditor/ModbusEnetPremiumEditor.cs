@@ -143,6 +143,7 @@ namespace ModbusEnetPremiumEditor
 		public ModbusEnetPremiumEditor()
 		{
 			InitializeComponent();
+			this.Dictionary = "ArchestrA:ModbusEnetPremium1.aaDCT";
 		}
 
 		/// <summary>
