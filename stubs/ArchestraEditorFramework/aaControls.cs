@@ -71,9 +71,9 @@ namespace ArchestraEditorFramework
 			set { form = value; }
 		}
 
+		/// <summary>The lock shows when the editor repaints the icon after a lock change.</summary>
 		void IaaBoundControl.ShowValue()
 		{
-			Invalidate();
 		}
 
 		/// <summary>Toggles the lock of an attribute the object holds, then raises Click for the editor.</summary>

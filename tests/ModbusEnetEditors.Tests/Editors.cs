@@ -32,17 +32,21 @@ namespace ModbusEnetEditors.Tests
 			window.Show();
 		}
 
+		private TabControl MainTabs
+		{
+			get { return Form.Controls.OfType<TabControl>().Single(); }
+		}
+
 		public string[] Tabs
 		{
-			get { return Form.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(page => page.Text).ToArray(); }
+			get { return MainTabs.TabPages.Cast<TabPage>().Select(page => page.Text).ToArray(); }
 		}
 
 		/// <summary>A user's choice of the tab page with the given text.</summary>
 		public TabPage Page(string text)
 		{
-			TabControl tabs = Form.Controls.OfType<TabControl>().Single();
-			tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Text == text);
-			return tabs.SelectedTab;
+			MainTabs.SelectedTab = MainTabs.TabPages.Cast<TabPage>().Single(page => page.Text == text);
+			return MainTabs.SelectedTab;
 		}
 
 		public T Find<T>(string name, Control within = null) where T : Control
