@@ -81,13 +81,13 @@ namespace DeviceIntegration
 				m_PrimitiveList.Visible = showPrimitives;
 				if (m_PrimitiveList.Visible)
 				{
-					// The attribute controls sit 10 pixels below the primitive label. This depends
-					// on the primitive label's current Bottom, so it has to run after that label
+					// The attribute controls sit 10 pixels below the primitive list. This depends
+					// on the primitive list's current Bottom, so it has to run after that list
 					// is laid out.
-					m_AttributeLabel.Top = m_PrimitiveLabel.Bottom + 10;
+					m_AttributeLabel.Top = m_PrimitiveList.Bottom + 10;
 					m_AttributeList.Top = m_AttributeLabel.Bottom + 10;
-					m_AddAttributeButton.Top = m_PrimitiveLabel.Bottom + 10;
-					m_RemoveAttributeButton.Top = m_PrimitiveLabel.Bottom + 10;
+					m_AddAttributeButton.Top = m_AttributeList.Top;
+					m_RemoveAttributeButton.Top = m_AttributeList.Top + m_RemovePrimitiveButton.Top - m_AddPrimitiveButton.Top;
 				}
 				else
 				{
