@@ -113,25 +113,25 @@ namespace ModbusEnetMomentumEditor
 		public override void PrependTabPages(TabControl.TabPageCollection MainTabPages)
 		{
 			// The base pages are added first, so the pages below follow them in the collection.
-			base.PrependTabPages ((TabControl.TabPageCollection)MainTabPages);
+			base.PrependTabPages (MainTabPages);
 			try
 			{
 				// Prepend the device integration tab pages
-				DeviceIntegration.AlarmsTabPage m_tabPage1 = new DeviceIntegration.AlarmsTabPage();
-				MainTabPages.Add(m_tabPage1);
-				m_tabPage1 = null;
+				DeviceIntegration.AlarmsTabPage alarmsTabPage = new DeviceIntegration.AlarmsTabPage();
+				MainTabPages.Add(alarmsTabPage);
+				alarmsTabPage = null;
 
-				DeviceIntegration.CustomScanGroupTabPage m_tabPage3 = new DeviceIntegration.CustomScanGroupTabPage();
-				MainTabPages.Add(m_tabPage3);
-				m_tabPage3 = null;
+				DeviceIntegration.CustomScanGroupTabPage customScanGroupTabPage = new DeviceIntegration.CustomScanGroupTabPage();
+				MainTabPages.Add(customScanGroupTabPage);
+				customScanGroupTabPage = null;
 
-				DeviceIntegration.BlockReadTabPage m_tabPage4 = new DeviceIntegration.BlockReadTabPage();
-				MainTabPages.Add(m_tabPage4);
-				m_tabPage4 = null;
+				DeviceIntegration.BlockReadTabPage blockReadTabPage = new DeviceIntegration.BlockReadTabPage();
+				MainTabPages.Add(blockReadTabPage);
+				blockReadTabPage = null;
 
-				DeviceIntegration.BlockWriteTabPage m_tabPage5 = new DeviceIntegration.BlockWriteTabPage();
-				MainTabPages.Add(m_tabPage5);
-				m_tabPage5 = null;
+				DeviceIntegration.BlockWriteTabPage blockWriteTabPage = new DeviceIntegration.BlockWriteTabPage();
+				MainTabPages.Add(blockWriteTabPage);
+				blockWriteTabPage = null;
 			}
 			catch(Exception e)
 			{

@@ -1478,8 +1478,8 @@ namespace ModbusEnetBridgeModbusMicroEditor
                 // BitOrderFormat is stored as a boolean. False selects index 0 ("B1 ... B16") and
                 // true selects index 1 ("B16 ... B1"). The item order in InitializeComponent must
                 // stay in step with this mapping.
-                bool bitOrderFormatIndex = Convert.ToBoolean(aDataSelected);
-                if (!bitOrderFormatIndex)
+                bool bitOrderFormat = Convert.ToBoolean(aDataSelected);
+                if (!bitOrderFormat)
                 {
                     aaBitOrderFormatComboBox.SelectedIndex = 0;
                 }
