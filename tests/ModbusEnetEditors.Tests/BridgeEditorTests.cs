@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ModbusEnetEditors.Tests
 {
-	/// <summary>Parts 002, 003, 009 and 010.</summary>
+	/// <summary>The Bridge, Bridge PLC, Bridge Momentum and Bridge Micro editors.</summary>
 	public class BridgeEditorTests
 	{
 		private const string Bridge = "ArchestrA.ModbusEnetBridgeModbus.2";

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ModbusEnetEditors.Tests
 {
-	/// <summary>Parts 005, 006, 007 and 008, with the custom scan group tab.</summary>
+	/// <summary>The Momentum, PLC, Premium and Quantum editors, with the custom scan group tab.</summary>
 	public class EthernetEditorTests
 	{
 		private const string Momentum = "ArchestrA.ModbusEnetMomentum.2";
